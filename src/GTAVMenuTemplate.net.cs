@@ -14,7 +14,7 @@ public partial class MenuExample : GTA.Script
     /// added to the menu will match. Copying or recreating an item breaks its branch without any
     /// error.
     /// </summary>
-    private void InitVehMenu()
+    private void InitVehMenu(UIMenu vehMenu)
     {
         // The handler is added with +=, so each call to InitVehMenu adds one more subscription. If
         // this method ran twice, one selection would create two vehicles and show two notices.

@@ -17,6 +17,26 @@ private UIMenuItem cognoscenticabrio, exemplar, fsixtwenty, felon, jackal, oracl
 private UIMenuItem bmx, cruiser, whippet, endurex, tricycle3, fixter, scorcher;
 private UIMenuItem ambulance, fbibuffalo, fbigranger, firetruck, lifeguardgranger, parkranger, policebike, policee, policeinterceptor, policebuffalo, policebus, policeriot, policetransporter, sheriffcruiser, sheriffsuv, unmarkedcruiser;
 private UIMenuItem annihilator, buzzard, buzzardtwo, cargobob, cargobob2, frogger, maverick, polmav, savage;
+private UIMenuItem skylift, supervolito, swift, valkyrie, volatus;
+private UIMenuItem dockhandler, dozer, dump, flatbed, guardian, mixer, mixertwo, rubble, tipper, tippertwo;
+private UIMenuItem barracks, barrackssemi, crusader, rhinotank;
+private UIMenuItem akuma, bagger, bati, batitwo, bffourhundred, carbonrs, daemon, doublet, enduro, faggio, gargoyle, hakuchou, hexer, innovation, lectro, nemesis, ruffian, sanchez, sovereign, thrust, vader, vindicator;
+private UIMenuItem blade, buccaneer, burgershotstallion, chino, coquetteblackfin, dominator, dukeodeath, dukes, faction, gauntlet, hotknife, lurcher, moonbeam, nightshade, phoenix, picador, pisswasserdominator, ratloader, rattruck, redwoodgauntlet, ruiner, sabreturbo, slamvan, stallion, tampa, vigero, virgo, voodoo;
+private UIMenuItem bifta, blazer, hotrodblazer, blazerlifeguard, bodhi, brawler, desertraid, dubstasixxsix, dunebuggy, duneloader, injection, insurgent, insurgenttwo, kalahari, liberator, marshall, mesasnow, mesathree, rancherxl, rebeltwo, rebel, sandkingxl, sandkingswb, spacedocker, technical, trophytruck;
+private UIMenuItem atomicblimp, besra, cubaneighthundred, dodo, duster, hydra, jet, luxor, mallard, mammatus, miljet, nimbus, plazer, shamal, titan, velum, vestra, xeroblimp;
+private UIMenuItem asea, asterope, cognoscenti, cogfiftyfive, emperor, emperortwo, emperorthree, fugitive, glendale, ingot, intruder, premier, primo, regina, romerohearse, schafter, schaftervtwelve, schafterlwb, stanier, stratum, stretch, superdiamond, surge, tailgater, stretche, warrener, washington;
+private UIMenuItem airportbus, brickade, bus, dashound, rentalshuttlebus, taxi, tourbus, trashmaster;
+private UIMenuItem ninef, ninefcabrio, alpha, banshee, bestia, blistacompact, buffalo, buffalos, carbonizzare, comet, coquette, elegy, feltzer, furoregt, fusilade, futo, gogomonkeyblista, jester, racejester, khamelion, kuruma, kurumatwo, massacro, massacrotwo, omnis, penumbra, rapidgt, rapidgttwo, schwartzer, sevenseventy, sprunkbuffalos, sultan, surano, troposrallye, Verlierer;
+private UIMenuItem casco, coquetteclassic, frankenstange, jbsevenhundred, mamba, manana, monroe, peyote, pigalle, roosevelt, rooseveltvalor, stinger, stingergt, stirlinggt, tornado, tornadobeater, tornadoconvertible, ztype;
+private UIMenuItem eighteleven, adder, bansheeninehundredr, bullet, cheetah, entityxf, etrone, fmj, infernus, osiris, resevenb, reaper, sultanrs, ttwenty, turismor, tyrus, vacca, voltic, xeightyproto, zentorno;
+private UIMenuItem baller, ballertwo, beejayxl, cavalcade, cavalcadetwo, dubsta, dubstatwo, fqtwo, granger, gresley, habanero, huntleys, landstalker, mesa, patriot, radius, rocoto, seminole, serrano, xls;
+private UIMenuItem airtug, docktug, fieldmasterrusty, fieldmasterfarm, fieldmastersnowy, forklift, lawnmower, ripley, sadler, scraptruck, towtrucklarge, towtrucksmall, utilitytruckbox, utilitytruckcrane, utilitytrucksmall;
+private UIMenuItem bison, bisoncowboy, bisonlandscape, bobcatxl, boxvillewaterpower, boxvillepostal, boxvillehumane, burrito, burritotwo, burritothree, burritofour, burritofive, camper, gangburrito, gangburritocivilian, journey, minivan, paradise, pony, ponyweed, rumpo, rumpotwo, rumpothree, speedo, surfer, tacovan, youga;
+private UIMenuItem repairveh;
+private bool vehgod;
+private UIMenu menu;
+private string menu_name = "Menu Example";
+private MenuPool _menuPool;
 
 /// <summary>
 /// The menu is built once, when the script loads. Items appear in the order AddItem is called: the
@@ -67,6 +87,13 @@ menu.AddItem(toro);
 
 tropic = new UIMenuItem("Tropic");
 menu.AddItem(tropic);
+_menuPool = new MenuPool();
+_menuPool.Add(menu);
+Menu2(menu);
+Tick += (o, e) => _menuPool.ProcessMenus();
+KeyDown += (o, e) => {
+if (e.KeyCode == Keys.F5) menu.Visible = !menu.Visible;
+};
 }
 
 			/// <summary>

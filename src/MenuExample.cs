@@ -61,7 +61,7 @@ public partial class MenuExample : Script
         carssubmenu.AddItem(vehiclegodmode);
         // Only this submenu is subscribed to checkbox changes, because the class submenus below
         // hold plain items only.
-        carssubmenu.OnCheckboxChange += OnCheckboxChange;
+        carssubmenu.OnCheckboxChange += onCheckboxChange;
 
         // Boat Menu Items
         dinghy = new NativeUI.UIMenuItem("Spawn ~b~Dinghy");

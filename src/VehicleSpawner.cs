@@ -1,14 +1,17 @@
 using System;
+using System.Windows.Forms;
 using GTA;
 using NativeUI;
 
-public partial class MenuExample : Script
+public partial class VehicleSpawner : Script
 {
+    private readonly MenuPool _menuPool = new MenuPool();
+
     /// <summary>
     /// Builds the whole menu tree once, in the constructor. Every item is kept in a local so the
     /// OnItemSelect lambdas below capture it and can compare the selected item by reference.
     /// </summary>
-    public MenuExample()
+    public VehicleSpawner()
     {
         // Hints is not bound to any pm item. It is reached only through the pm.OnIndexChange
         // handler when the highlight lands on index 0.
@@ -968,5 +971,23 @@ public partial class MenuExample : Script
             }
         };
         #endregion
+
+        _menuPool.Add(pm);
+        _menuPool.Add(Hints);
+        Tick += (sender, e) => _menuPool.ProcessMenus();
+        KeyDown += (sender, e) =>
+        {
+            if (e.KeyCode == Keys.F6)
+                pm.Visible = !pm.Visible;
+        };
+    }
+
+    /// <summary>
+    /// Registers a category submenu with the menu pool and makes Back in it return to pm.
+    /// </summary>
+    private void AddBack(UIMenu submenu, UIMenu pm)
+    {
+        _menuPool.Add(submenu);
+        submenu.ParentMenu = pm;
     }
 }

@@ -4,8 +4,8 @@ using GTA.Math;
 using GTA.Native;
 using NativeUI;
 
-public class MenuExample : Script {
-   public MenuExample() {
+public class ExampleMenu : Script {
+   public ExampleMenu() {
       UIMenu menu = new UIMenu("Example", "~b~Menu title");
 
       UIMenuItem surfer = new UIMenuItem("Surfer");
@@ -37,6 +37,10 @@ public class MenuExample : Script {
          }
       };
       menu.AddItem(youga);
+
+      MenuPool pool = new MenuPool();
+      pool.Add(menu);
+      this.Tick += (sender, e) => pool.ProcessMenus();
 
       this.KeyDown += (sender, e) => {
          // Flipping visibility lets F7 both open and close the menu.
