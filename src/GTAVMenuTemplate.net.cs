@@ -65,10 +65,10 @@ public partial class MenuExample : GTA.Script
                 UI.Notify("Spawned ~b~Tipper"); }
             if (item == tippertwo) { var tippertwo = World.CreateVehicle("TIPPER2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Tipper 2"); }
-            if (item == barracks) { var barracks = World.CreateVehicle("TIPPER2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
+            if (item == barracks) { var barracks = World.CreateVehicle("BARRACKS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Barracks"); }
-            if (item == barrackssemi) { var barrackssemi = World.CreateVehicle("BARRACKS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Barracks"); }
+            if (item == barrackssemi) { var barrackssemi = World.CreateVehicle("BARRACKS2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
+                UI.Notify("Spawned ~b~Barracks Semi"); }
             if (item == crusader) { var crusader = World.CreateVehicle("CRUSADER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Crusader"); }
             if (item == rhinotank) { var rhinotank = World.CreateVehicle("RHINO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
@@ -79,13 +79,13 @@ public partial class MenuExample : GTA.Script
             if (item == bagger) { var bagger = World.CreateVehicle("BAGGER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Bagger"); }
             if (item == bati) { var bati = World.CreateVehicle("BATI", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Akuma"); }
-            if (item == batitwo) { var batitwo = World.CreateVehicle("BATI", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Akuma"); }
+                UI.Notify("Spawned ~b~Bati 801"); }
+            if (item == batitwo) { var batitwo = World.CreateVehicle("BATI2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
+                UI.Notify("Spawned ~b~Bati 801RR"); }
             if (item == bffourhundred) { var bffourhundred = World.CreateVehicle("BF400", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Akuma"); }
+                UI.Notify("Spawned ~b~BF400"); }
             if (item == carbonrs) { var carbonrs = World.CreateVehicle("CARBONRS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Akuma"); }
+                UI.Notify("Spawned ~b~Carbon RS"); }
             if (item == daemon) { var daemon = World.CreateVehicle("DAEMON", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Daemon"); }
             if (item == doublet) { var doublet = World.CreateVehicle("DOUBLE", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
@@ -106,8 +106,8 @@ public partial class MenuExample : GTA.Script
                 UI.Notify("Spawned ~b~Lectro"); }
             if (item == nemesis) { var nemesis = World.CreateVehicle("NEMESIS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Nemesis"); }
-            if (item == bati) { var bati = World.CreateVehicle("PCJ", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Akuma"); }
+            if (item == pcj) { var pcj = World.CreateVehicle("PCJ", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
+                UI.Notify("Spawned ~b~PCJ 600"); }
             if (item == ruffian) { var ruffian = World.CreateVehicle("RUFFIAN", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Ruffian"); }
             if (item == sanchez) { var sanchez = World.CreateVehicle("SANCHEZ", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
@@ -126,7 +126,7 @@ public partial class MenuExample : GTA.Script
             if (item == buccaneer) { var buccaneer = World.CreateVehicle("BUCCANEER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Buccaneer"); }
             if (item == burgershotstallion) { var burgershotstallion = World.CreateVehicle("STALION2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Blade"); }
+                UI.Notify("Spawned ~b~Burger Shot Stallion"); }
             if (item == chino) { var chino = World.CreateVehicle("CHINO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Chino"); }
             if (item == coquetteblackfin) { var coquetteblackfin = World.CreateVehicle("COQUETTE3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
@@ -148,7 +148,7 @@ public partial class MenuExample : GTA.Script
             if (item == moonbeam) { var moonbeam = World.CreateVehicle("MOONBEAM", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Moonbeam"); }
             if (item == nightshade) { var nightshade = World.CreateVehicle("NITESHAD", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Dukes"); }
+                UI.Notify("Spawned ~b~Nightshade"); }
             if (item == phoenix) { var phoenix = World.CreateVehicle("PHOENIX", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Phoenix"); }
             if (item == picador) { var picador = World.CreateVehicle("PICADOR", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
@@ -176,7 +176,7 @@ public partial class MenuExample : GTA.Script
             if (item == virgo) { var virgo = World.CreateVehicle("VIRGO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Virgo"); }
             if (item == voodoo) { var voodoo = World.CreateVehicle("VOODOO2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~Dukes"); }
+                UI.Notify("Spawned ~b~Voodoo"); }
             // Off-road entries start here. The last branch is tested like every other one, and a
             // selection that matches no field does nothing and shows no notice.
             if (item == bifta) { var bifta = World.CreateVehicle("BIFTA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));

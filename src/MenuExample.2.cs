@@ -13,14 +13,14 @@ private UIMenuCheckboxItem vehiclegodmode;
 private UIMenuItem dinghy, jetmax, marquis, predator, seashark, speeder, squalo, submersible, suntrap, toro, tropic;
 private UIMenuItem benson, biff, hauler, mule, packer, phantom, pounder, stockade;
 private UIMenuItem blista, dilettante, issi, panto, prairie, rhapsody;
-private UIMenuItem cognoscenticabrio, exemplar, fsixtwenty, felon, jackal, oracle, oracletwo, sentinel, sentineltwo, windsor, zion, ziontwo;
+private UIMenuItem cognoscenticabrio, exemplar, fsixtwenty, felon, felontwo, jackal, oracle, oracletwo, sentinel, sentineltwo, windsor, zion, ziontwo;
 private UIMenuItem bmx, cruiser, whippet, endurex, tricycle3, fixter, scorcher;
 private UIMenuItem ambulance, fbibuffalo, fbigranger, firetruck, lifeguardgranger, parkranger, policebike, policee, policeinterceptor, policebuffalo, policebus, policeriot, policetransporter, sheriffcruiser, sheriffsuv, unmarkedcruiser;
 private UIMenuItem annihilator, buzzard, buzzardtwo, cargobob, cargobob2, frogger, maverick, polmav, savage;
 private UIMenuItem skylift, supervolito, swift, valkyrie, volatus;
 private UIMenuItem dockhandler, dozer, dump, flatbed, guardian, mixer, mixertwo, rubble, tipper, tippertwo;
 private UIMenuItem barracks, barrackssemi, crusader, rhinotank;
-private UIMenuItem akuma, bagger, bati, batitwo, bffourhundred, carbonrs, daemon, doublet, enduro, faggio, gargoyle, hakuchou, hexer, innovation, lectro, nemesis, ruffian, sanchez, sovereign, thrust, vader, vindicator;
+private UIMenuItem akuma, bagger, bati, batitwo, bffourhundred, carbonrs, daemon, doublet, enduro, faggio, gargoyle, hakuchou, hexer, innovation, lectro, nemesis, pcj, ruffian, sanchez, sovereign, thrust, vader, vindicator;
 private UIMenuItem blade, buccaneer, burgershotstallion, chino, coquetteblackfin, dominator, dukeodeath, dukes, faction, gauntlet, hotknife, lurcher, moonbeam, nightshade, phoenix, picador, pisswasserdominator, ratloader, rattruck, redwoodgauntlet, ruiner, sabreturbo, slamvan, stallion, tampa, vigero, virgo, voodoo;
 private UIMenuItem bifta, blazer, hotrodblazer, blazerlifeguard, bodhi, brawler, desertraid, dubstasixxsix, dunebuggy, duneloader, injection, insurgent, insurgenttwo, kalahari, liberator, marshall, mesasnow, mesathree, rancherxl, rebeltwo, rebel, sandkingxl, sandkingswb, spacedocker, technical, trophytruck;
 private UIMenuItem atomicblimp, besra, cubaneighthundred, dodo, duster, hydra, jet, luxor, mallard, mammatus, miljet, nimbus, plazer, shamal, titan, velum, vestra, xeroblimp;
@@ -30,7 +30,7 @@ private UIMenuItem ninef, ninefcabrio, alpha, banshee, bestia, blistacompact, bu
 private UIMenuItem casco, coquetteclassic, frankenstange, jbsevenhundred, mamba, manana, monroe, peyote, pigalle, roosevelt, rooseveltvalor, stinger, stingergt, stirlinggt, tornado, tornadobeater, tornadoconvertible, ztype;
 private UIMenuItem eighteleven, adder, bansheeninehundredr, bullet, cheetah, entityxf, etrone, fmj, infernus, osiris, resevenb, reaper, sultanrs, ttwenty, turismor, tyrus, vacca, voltic, xeightyproto, zentorno;
 private UIMenuItem baller, ballertwo, beejayxl, cavalcade, cavalcadetwo, dubsta, dubstatwo, fqtwo, granger, gresley, habanero, huntleys, landstalker, mesa, patriot, radius, rocoto, seminole, serrano, xls;
-private UIMenuItem airtug, docktug, fieldmasterrusty, fieldmasterfarm, fieldmastersnowy, forklift, lawnmower, ripley, sadler, scraptruck, towtrucklarge, towtrucksmall, utilitytruckbox, utilitytruckcrane, utilitytrucksmall;
+private UIMenuItem airtug, caddytwo, caddyold, docktug, fieldmasterrusty, fieldmasterfarm, fieldmastersnowy, forklift, lawnmower, ripley, sadler, scraptruck, towtrucklarge, towtrucksmall, utilitytruckbox, utilitytruckcrane, utilitytrucksmall;
 private UIMenuItem bison, bisoncowboy, bisonlandscape, bobcatxl, boxvillewaterpower, boxvillepostal, boxvillehumane, burrito, burritotwo, burritothree, burritofour, burritofive, camper, gangburrito, gangburritocivilian, journey, minivan, paradise, pony, ponyweed, rumpo, rumpotwo, rumpothree, speedo, surfer, tacovan, youga;
 private UIMenuItem repairveh;
 private bool vehgod;
@@ -39,54 +39,18 @@ private string menu_name = "Menu Example";
 private MenuPool _menuPool;
 
 /// <summary>
-/// The menu is built once, when the script loads. Items appear in the order AddItem is called: the
-/// checkbox first, then the boats.
+/// The menu is built once, when the script loads. Its one entry, the Vehicles Menu, is added by
+/// Menu2, and F5 opens and closes the menu.
 /// </summary>
 public MenuExample()
 {
 menu = new UIMenu(menu_name, "MODERN golf menu");
 menu.OnMenuOpen += this.LoadAssets;
 menu.OnMenuClose += this.UnloadAssets;
-// OnItemSelect fires for every item, including the checkbox. A checkbox toggle is handled in
-// onCheckboxChange, and onItemSelect has no branch for vehiclegodmode.
+// OnItemSelect fires for every item. The Vehicles Menu entry opens its submenu and matches no
+// branch in onItemSelect.
 menu.OnItemSelect += this.onItemSelect;
 menu.OnCheckboxChange += this.onCheckboxChange;
-// The box starts unticked, so no repair handler is attached until the player ticks it.
-vehiclegodmode = new UIMenuCheckboxItem("Boat God mode",false);
-menu.AddItem(vehiclegodmode);
-
-dinghy = new UIMenuItem("Dinghy");
-menu.AddItem(dinghy);
-
-jetmax = new UIMenuItem("Jetmax");
-menu.AddItem(jetmax);
-
-marquis = new UIMenuItem("Marquis");
-menu.AddItem(marquis);
-
-predator = new UIMenuItem("Predator");
-menu.AddItem(predator);
-
-seashark = new UIMenuItem("Seashark");
-menu.AddItem(seashark);
-
-speeder = new UIMenuItem("Speeder");
-menu.AddItem(speeder);
-
-squalo = new UIMenuItem("Squalo");
-menu.AddItem(squalo);
-
-submersible = new UIMenuItem("Submersible");
-menu.AddItem(submersible);
-
-suntrap = new UIMenuItem("Suntrap");
-menu.AddItem(suntrap);
-
-toro = new UIMenuItem("Toro");
-menu.AddItem(toro);
-
-tropic = new UIMenuItem("Tropic");
-menu.AddItem(tropic);
 _menuPool = new MenuPool();
 _menuPool.Add(menu);
 Menu2(menu);
@@ -122,12 +86,11 @@ if(item == vehiclegodmode){
 if(checked_)
 {if (Game.Player.Character.IsInVehicle())
 {
-		         // The handler is attached to Tick, so Repair runs on every script tick from now
-		         // on, not just once. CurrentVehicle is read on each tick, so it repairs whatever
-		         // vehicle the player occupies at that moment rather than the one they were in
-		         // when the box was ticked. Each tick of the box while in a vehicle attaches one
-		         // more handler.
-		         Tick += (o, e) => Game.Player.Character.CurrentVehicle.Repair();
+		         // The handler is attached to Tick, so it runs on every script tick until the box
+		         // is unticked, which detaches it. CurrentVehicle is read on each tick, so it
+		         // repairs whatever vehicle the player occupies at that moment rather than the one
+		         // they were in when the box was ticked, and nothing while the player is on foot.
+		         Tick += RepairCurrentVehicle;
 
                 // ~g~ and ~r~ colour the rest of the subtitle green and red.
                 UI.ShowSubtitle("Vehicle God Mode = ~g~ON");
@@ -135,10 +98,19 @@ if(checked_)
             }
            if(!checked_)
 {
-
+Tick -= RepairCurrentVehicle;
                 UI.ShowSubtitle("Vehicle God Mode = ~r~OFF");
 }}
 
+}
+
+/// <summary>
+/// Vehicle God Mode's Tick handler: repairs the vehicle the player sits in, if any.
+/// </summary>
+private void RepairCurrentVehicle(object sender, System.EventArgs e)
+{
+if (Game.Player.Character.IsInVehicle())
+Game.Player.Character.CurrentVehicle.Repair();
 }
 
 /// <summary>
@@ -272,7 +244,7 @@ if(item == felon){
 	Vehicle o=World.CreateVehicle("FELON",World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
 	GTA.UI.Notify("Spawned ~b~Felon");
 }
-if(item == felon){
+if(item == felontwo){
 	Vehicle o=World.CreateVehicle("FELON2",World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
 	GTA.UI.Notify("Spawned ~b~Felon GT");
 }
@@ -324,7 +296,7 @@ if(item == whippet){
 }
 if(item == endurex){
 	Vehicle o=World.CreateVehicle("TRIBIKE2",World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
-	GTA.UI.Notify("Spawned ~b~Tricycle 2");
+	GTA.UI.Notify("Spawned ~b~Endurex Race Bike");
 }
 if(item == tricycle3){
 	Vehicle o=World.CreateVehicle("TRIBIKE3",World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));

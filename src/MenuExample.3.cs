@@ -68,7 +68,7 @@ public partial class MenuExample : Script
 
         if (item == dubstasixxsix)
         {
-            Vehicle dablSpawn = World.CreateVehicle("DUBSTA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            Vehicle dablSpawn = World.CreateVehicle("DUBSTA3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             UI.Notify("Spawned ~b~Dubsta 6x6");
         }
 
@@ -193,7 +193,7 @@ public partial class MenuExample : Script
         if (item == atomicblimp)
         {
             Vehicle ablreSpawn = World.CreateVehicle("BLIMP", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
-            UI.Notify("Spawned ~b~Atomic Blip");
+            UI.Notify("Spawned ~b~Atomic Blimp");
         }
 
         if (item == besra)
@@ -420,7 +420,7 @@ public partial class MenuExample : Script
         if (item == stretch)
         {
             Vehicle stretchSpawn = World.CreateVehicle("STRETCH", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
-            UI.Notify("Spawned ~b~stretch");
+            UI.Notify("Spawned ~b~Stretch");
         }
 
         if (item == superdiamond)
@@ -467,6 +467,451 @@ public partial class MenuExample : Script
         {
             Vehicle airportbusSpawn = World.CreateVehicle("AIRBUS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             UI.Notify("Spawned ~b~Airport Bus");
+        }
+
+        if (item == reaper)
+        {
+            Vehicle reaperSpawn = World.CreateVehicle("REAPER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Reaper");
+        }
+
+        if (item == sultanrs)
+        {
+            Vehicle sultanrsSpawn = World.CreateVehicle("SULTANRS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Sultan RS");
+        }
+
+        if (item == ttwenty)
+        {
+            Vehicle ttwentySpawn = World.CreateVehicle("T20", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~T20");
+        }
+
+        if (item == turismor)
+        {
+            Vehicle turismorSpawn = World.CreateVehicle("TURISMOR", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Turismo R");
+        }
+
+        if (item == tyrus)
+        {
+            Vehicle tyrusSpawn = World.CreateVehicle("TYRUS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Tyrus");
+        }
+
+        if (item == vacca)
+        {
+            Vehicle vaccaSpawn = World.CreateVehicle("VACCA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Vacca");
+        }
+
+        if (item == voltic)
+        {
+            Vehicle volticSpawn = World.CreateVehicle("VOLTIC", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Voltic");
+        }
+
+        if (item == xeightyproto)
+        {
+            Vehicle xeightyprotoSpawn = World.CreateVehicle("PROTOTIPO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~X80 Proto");
+        }
+
+        if (item == zentorno)
+        {
+            Vehicle zentornoSpawn = World.CreateVehicle("ZENTORNO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Zentorno");
+        }
+
+        if (item == baller)
+        {
+            Vehicle ballerSpawn = World.CreateVehicle("BALLER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Baller");
+        }
+
+        if (item == ballertwo)
+        {
+            Vehicle ballertwoSpawn = World.CreateVehicle("BALLER2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Baller (Evoque Variant)");
+        }
+
+        if (item == beejayxl)
+        {
+            Vehicle beejayxlSpawn = World.CreateVehicle("BJXL", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~BeeJay XL");
+        }
+
+        if (item == cavalcade)
+        {
+            Vehicle cavalcadeSpawn = World.CreateVehicle("CAVALCADE", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Cavalcade (2005 Variant)");
+        }
+
+        if (item == cavalcadetwo)
+        {
+            Vehicle cavalcadetwoSpawn = World.CreateVehicle("CAVALCADE2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Cavalcade (2013 Variant)");
+        }
+
+        if (item == dubsta)
+        {
+            Vehicle dubstaSpawn = World.CreateVehicle("DUBSTA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Dubsta");
+        }
+
+        if (item == dubstatwo)
+        {
+            Vehicle dubstatwoSpawn = World.CreateVehicle("DUBSTA2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Dubsta (Blacked Out Variant)");
+        }
+
+        if (item == fqtwo)
+        {
+            Vehicle fqtwoSpawn = World.CreateVehicle("FQ2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~FQ 2");
+        }
+
+        if (item == granger)
+        {
+            Vehicle grangerSpawn = World.CreateVehicle("GRANGER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Granger");
+        }
+
+        if (item == gresley)
+        {
+            Vehicle gresleySpawn = World.CreateVehicle("GRESLEY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Gresley");
+        }
+
+        if (item == habanero)
+        {
+            Vehicle habaneroSpawn = World.CreateVehicle("HABANERO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Habanero");
+        }
+
+        if (item == huntleys)
+        {
+            Vehicle huntleysSpawn = World.CreateVehicle("HUNTLEY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Huntley S");
+        }
+
+        if (item == landstalker)
+        {
+            Vehicle landstalkerSpawn = World.CreateVehicle("LANDSTALKER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Landstalker");
+        }
+
+        if (item == mesa)
+        {
+            Vehicle mesaSpawn = World.CreateVehicle("MESA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Mesa");
+        }
+
+        if (item == patriot)
+        {
+            Vehicle patriotSpawn = World.CreateVehicle("PATRIOT", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Patriot");
+        }
+
+        if (item == radius)
+        {
+            Vehicle radiusSpawn = World.CreateVehicle("RADI", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Radius");
+        }
+
+        if (item == rocoto)
+        {
+            Vehicle rocotoSpawn = World.CreateVehicle("ROCOTO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Rocoto");
+        }
+
+        if (item == seminole)
+        {
+            Vehicle seminoleSpawn = World.CreateVehicle("SEMINOLE", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Seminole");
+        }
+
+        if (item == serrano)
+        {
+            Vehicle serranoSpawn = World.CreateVehicle("SERRANO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Serrano");
+        }
+
+        if (item == xls)
+        {
+            Vehicle xlsSpawn = World.CreateVehicle("XLS", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~XLS");
+        }
+
+        if (item == airtug)
+        {
+            Vehicle airtugSpawn = World.CreateVehicle("AIRTUG", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Airtug");
+        }
+
+        if (item == caddytwo)
+        {
+            Vehicle caddytwoSpawn = World.CreateVehicle("CADDY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Caddy (Prolaps)");
+        }
+
+        if (item == caddyold)
+        {
+            Vehicle caddyoldSpawn = World.CreateVehicle("CADDY2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Caddy (Old)");
+        }
+
+        if (item == docktug)
+        {
+            Vehicle docktugSpawn = World.CreateVehicle("DOCKTUG", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Docktug");
+        }
+
+        if (item == fieldmasterrusty)
+        {
+            Vehicle fieldmasterrustySpawn = World.CreateVehicle("TRACTOR", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Fieldmaster (Rusty Variant)");
+        }
+
+        if (item == fieldmasterfarm)
+        {
+            Vehicle fieldmasterfarmSpawn = World.CreateVehicle("TRACTOR2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Fieldmaster (Farm Variant)");
+        }
+
+        if (item == fieldmastersnowy)
+        {
+            Vehicle fieldmastersnowySpawn = World.CreateVehicle("TRACTOR3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Fieldmaster (Snowy Variant)");
+        }
+
+        if (item == forklift)
+        {
+            Vehicle forkliftSpawn = World.CreateVehicle("FORKLIFT", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Forklift");
+        }
+
+        if (item == lawnmower)
+        {
+            Vehicle lawnmowerSpawn = World.CreateVehicle("MOWER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Lawn Mower");
+        }
+
+        if (item == ripley)
+        {
+            Vehicle ripleySpawn = World.CreateVehicle("RIPLEY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Ripley");
+        }
+
+        if (item == sadler)
+        {
+            Vehicle sadlerSpawn = World.CreateVehicle("SADLER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Sadler");
+        }
+
+        if (item == scraptruck)
+        {
+            Vehicle scraptruckSpawn = World.CreateVehicle("SCRAP", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Scrap Truck");
+        }
+
+        if (item == towtrucklarge)
+        {
+            Vehicle towtrucklargeSpawn = World.CreateVehicle("TOWTRUCK", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Tow Truck (Large Variant)");
+        }
+
+        if (item == towtrucksmall)
+        {
+            Vehicle towtrucksmallSpawn = World.CreateVehicle("TOWTRUCK2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Tow Truck (Small Variant)");
+        }
+
+        if (item == utilitytruckbox)
+        {
+            Vehicle utilitytruckboxSpawn = World.CreateVehicle("UTILLITRUCK2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Utility Truck (Box Variant)");
+        }
+
+        if (item == utilitytruckcrane)
+        {
+            Vehicle utilitytruckcraneSpawn = World.CreateVehicle("UTILLITRUCK", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Utility Truck (Crane Variant)");
+        }
+
+        if (item == utilitytrucksmall)
+        {
+            Vehicle utilitytrucksmallSpawn = World.CreateVehicle("UTILLITRUCK3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Utility Truck (Small Variant)");
+        }
+
+        if (item == bison)
+        {
+            Vehicle bisonSpawn = World.CreateVehicle("BISON", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Bison");
+        }
+
+        if (item == bisoncowboy)
+        {
+            Vehicle bisoncowboySpawn = World.CreateVehicle("BISON2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Bison (Cowboy Construction Variant)");
+        }
+
+        if (item == bisonlandscape)
+        {
+            Vehicle bisonlandscapeSpawn = World.CreateVehicle("BISON3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Bison (Landscape Variant)");
+        }
+
+        if (item == bobcatxl)
+        {
+            Vehicle bobcatxlSpawn = World.CreateVehicle("BOBCATXL", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Bobcat XL");
+        }
+
+        if (item == boxvillewaterpower)
+        {
+            Vehicle boxvillewaterpowerSpawn = World.CreateVehicle("BOXVILLE", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Boxville (Water & Power Variant)");
+        }
+
+        if (item == boxvillepostal)
+        {
+            Vehicle boxvillepostalSpawn = World.CreateVehicle("BOXVILLE2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Boxville (Postal Variant)");
+        }
+
+        if (item == boxvillehumane)
+        {
+            Vehicle boxvillehumaneSpawn = World.CreateVehicle("BOXVILLE3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Boxville (Humane Variant)");
+        }
+
+        if (item == burrito)
+        {
+            Vehicle burritoSpawn = World.CreateVehicle("BURRITO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Burrito");
+        }
+
+        if (item == burritotwo)
+        {
+            Vehicle burritotwoSpawn = World.CreateVehicle("BURRITO2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Burrito (Bugstars Variant)");
+        }
+
+        if (item == burritothree)
+        {
+            Vehicle burritothreeSpawn = World.CreateVehicle("BURRITO3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Burrito (No-Livery Variant)");
+        }
+
+        if (item == burritofour)
+        {
+            Vehicle burritofourSpawn = World.CreateVehicle("BURRITO4", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Burrito (Cowboy Variant)");
+        }
+
+        if (item == burritofive)
+        {
+            Vehicle burritofiveSpawn = World.CreateVehicle("BURRITO5", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Burrito (Snowy Variant)");
+        }
+
+        if (item == camper)
+        {
+            Vehicle camperSpawn = World.CreateVehicle("CAMPER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Camper");
+        }
+
+        if (item == gangburrito)
+        {
+            Vehicle gangburritoSpawn = World.CreateVehicle("GBURRITO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Gang Burrito (Lost MC Variant)");
+        }
+
+        if (item == gangburritocivilian)
+        {
+            Vehicle gangburritocivilianSpawn = World.CreateVehicle("GBURRITO2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Gang Burrito (Civilian Variant)");
+        }
+
+        if (item == journey)
+        {
+            Vehicle journeySpawn = World.CreateVehicle("JOURNEY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Journey");
+        }
+
+        if (item == minivan)
+        {
+            Vehicle minivanSpawn = World.CreateVehicle("MINIVAN", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Minivan");
+        }
+
+        if (item == paradise)
+        {
+            Vehicle paradiseSpawn = World.CreateVehicle("PARADISE", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Paradise");
+        }
+
+        if (item == pony)
+        {
+            Vehicle ponySpawn = World.CreateVehicle("PONY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Pony");
+        }
+
+        if (item == ponyweed)
+        {
+            Vehicle ponyweedSpawn = World.CreateVehicle("PONY2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Pony (Weed Variant)");
+        }
+
+        if (item == rumpo)
+        {
+            Vehicle rumpoSpawn = World.CreateVehicle("RUMPO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Rumpo (Weazel News Livery)");
+        }
+
+        if (item == rumpotwo)
+        {
+            Vehicle rumpotwoSpawn = World.CreateVehicle("RUMPO2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Rumpo (Deludamol Livery)");
+        }
+
+        if (item == rumpothree)
+        {
+            Vehicle rumpothreeSpawn = World.CreateVehicle("RUMPO3", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Rumpo (Custom)");
+        }
+
+        if (item == speedo)
+        {
+            Vehicle speedoSpawn = World.CreateVehicle("SPEEDO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Speedo");
+        }
+
+        if (item == surfer)
+        {
+            Vehicle surferSpawn = World.CreateVehicle("SURFER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Surfer");
+        }
+
+        if (item == tacovan)
+        {
+            Vehicle tacovanSpawn = World.CreateVehicle("TACO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Taco Van");
+        }
+
+        if (item == youga)
+        {
+            Vehicle yougaSpawn = World.CreateVehicle("YOUGA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            UI.Notify("Spawned ~b~Youga");
+        }
+
+        // Repair Vehicle repairs the vehicle the player sits in; on foot it does nothing.
+        if (item == repairveh)
+        {
+            if (Game.Player.Character.IsInVehicle())
+                Game.Player.Character.CurrentVehicle.Repair();
         }
     }
     }

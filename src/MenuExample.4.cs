@@ -36,7 +36,7 @@ public partial class MenuExample : Script
             // The ~b~ code turns all text after it blue. "Spawned " stays in the default colour
             // and the vehicle name is shown in blue. The notice runs only after CreateVehicle has
             // returned.
-            GTA.UI.Notify("Spawned ~b~Airport Bus");
+            GTA.UI.Notify("Spawned ~b~Brickade");
         }
     }
     void OnBusSelected(UIMenu sender, UIMenuItem item, int index)
@@ -1084,7 +1084,7 @@ public partial class MenuExample : Script
                     )
                 )
             );
-            GTA.UI.Notify("Spawned ~b~Tornado");
+            GTA.UI.Notify("Spawned ~b~Tornado (Mariachi Variant)");
         }
     }
     void OnTornadoBeaterSelected(UIMenu sender, UIMenuItem item, int index)
