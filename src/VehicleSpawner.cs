@@ -359,7 +359,7 @@ public partial class VehicleSpawner : Script
         mf.AddItem(fieldmasterfarm);
         mf.AddItem(fieldmastersnowy);
         mf.AddItem(fieldmasterrusty);
-        mfr.AddItem(forklift);
+        mf.AddItem(forklift);
         mf.AddItem(lawnmower);
         mf.AddItem(ripley);
         mf.AddItem(sadler);
@@ -546,7 +546,7 @@ public partial class VehicleSpawner : Script
 
             if (item == turismor)
             {
-                Vehicle veh = World.CreateVehicle("FMJ", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
+                Vehicle veh = World.CreateVehicle("TURISMOR", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
                 UI.Notify("Spawned ~b~Turismo R");
             }
 
@@ -571,7 +571,7 @@ public partial class VehicleSpawner : Script
             if (item == xeightyproto)
             {
                 Vehicle veh = World.CreateVehicle("PROTOTIPO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5.0f)));
-                UI.Notify("Spawned ~b~FMJ");
+                UI.Notify("Spawned ~b~X80 Proto");
             }
 
             if (item == zentorno)
@@ -583,7 +583,7 @@ public partial class VehicleSpawner : Script
 
         // Each branch spawns the model named in its CreateVehicle call. Model names do not always
         // match labels; for example, the Radius entry spawns RADI and Huntley S spawns HUNTLEY.
-        mls.OnItemSelect += (sender, item, index) =>
+        ItemSelectEvent sportsSelected = (sender, item, index) =>
         {
             if (item == baller)
             {
@@ -705,6 +705,9 @@ public partial class VehicleSpawner : Script
                 UI.Notify("Spawned ~b~XLS");
             }
         };
+        // The "Sports A" items are split between mls and mlf, so both menus take this handler.
+        mls.OnItemSelect += sportsSelected;
+        mlf.OnItemSelect += sportsSelected;
 
         // The Fieldmaster and utility truck entries map to numbered models in an order that
         // differs from the menu. That order is set by the AddItem calls, which add farm, snowy and
