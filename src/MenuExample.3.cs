@@ -407,7 +407,7 @@ public partial class MenuExample : Script
 
         if (item == stanier)
         {
-            Vehicle stanierSpawn = World.CreateVehicle("STAINER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            Vehicle stanierSpawn = World.CreateVehicle("STANIER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             UI.Notify("Spawned ~b~Stanier");
         }
 

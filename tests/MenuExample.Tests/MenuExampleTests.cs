@@ -51,6 +51,8 @@ namespace ScriptTests
                     Assert.True(Count(picked, "notification: ") == 1, entry + " printed:\n" + picked);
                     Assert.Contains("notification: Spawned ~b~" + entries[i].Substring("Spawn ~b~".Length) + "\n", picked);
                     string model = Regex.Match(picked, "vehicle created: (\\S+)").Groups[1].Value;
+                    if (entry == "Sedans / Spawn ~b~Stanier")
+                        Assert.Equal("STANIER", model);
                     Assert.False(models.ContainsKey(model), entry + " spawns " + model + " as " + (models.ContainsKey(model) ? models[model] : "") + " does");
                     models[model] = entry;
                 }

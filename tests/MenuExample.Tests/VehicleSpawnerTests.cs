@@ -6,7 +6,7 @@ namespace ScriptTests
     public class VehicleSpawnerTests
     {
         [Fact]
-        public void PegassiReaperSpawnsReaperAndBackReturnsToTheMainMenu()
+        public void SuperVehiclesSpawnTheirOwnModelsAndBackReturnsToTheMainMenu()
         {
             var game = new Session();
             game.Type("F6");
@@ -15,6 +15,9 @@ namespace ScriptTests
             Assert.True(Regex.Matches(picked, "vehicle created: ").Count == 1, picked);
             Assert.Contains("vehicle created: REAPER at", picked);
             Assert.Contains("notification: Spawned ~b~Reaper\n", picked);
+            picked = game.Type("Down Down Down Enter");
+            Assert.Contains("vehicle created: TURISMOR at", picked);
+            Assert.Contains("notification: Spawned ~b~Turismo R\n", picked);
             Assert.Contains("== Main Menu / RS Vehicle Spawner ==", game.Type("Back"));
         }
 
@@ -27,6 +30,17 @@ namespace ScriptTests
             string picked = game.Type("Enter");
             Assert.True(Regex.Matches(picked, "vehicle created: ").Count == 1, picked);
             Assert.Contains("vehicle created: BALLER2 at", picked);
+        }
+
+        [Fact]
+        public void ForkliftIsListedInOffRoadAndSpawnsAForklift()
+        {
+            var game = new Session();
+            game.Type("F6 Down Down Down Down Down Down Down Down Down Enter");
+            Assert.Contains(" > Forklift", game.Type("Down Down Down Down Down Down Down"));
+            string picked = game.Type("Enter");
+            Assert.True(Regex.Matches(picked, "vehicle created: ").Count == 1, picked);
+            Assert.Contains("vehicle created: FORKLIFT at", picked);
         }
 
         [Fact]
