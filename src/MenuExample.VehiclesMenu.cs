@@ -10,13 +10,13 @@ public partial class MenuExample : Script
     /// code outside this method can reach them. Each run of this method adds another "Vehicles
     /// Menu" entry and points those members at the newest items.
     /// </summary>
-    public void Menu2(NativeUI.UIMenu menu)
+    public void AddVehiclesMenu(NativeUI.UIMenu menu)
     {
         //Setting up the list
         var SubMenu = _menuPool.AddSubMenu(menu, "Vehicles Menu");
         // The order of these AddSubMenu calls is the order the entries appear in the Vehicles
         // Menu, so "Vehicle Options" stays first. "~b~" shows the rest of the label in blue.
-        UIMenu carssubmenu = _menuPool.AddSubMenu(SubMenu, "~b~Vehicle Options");
+        UIMenu vehicleoptions = _menuPool.AddSubMenu(SubMenu, "~b~Vehicle Options");
         UIMenu boatsubmenu = _menuPool.AddSubMenu(SubMenu, "Boats");
         var commercial = _menuPool.AddSubMenu(SubMenu, "Commercial");
         var compacts = _menuPool.AddSubMenu(SubMenu, "Compacts");
@@ -45,23 +45,23 @@ public partial class MenuExample : Script
         // Vehicles Menu
 
 
-        // Car Menu Items
+        // Vehicle Options Menu Items
         repairveh = new NativeUI.UIMenuItem("Repair Vehicle", "Repair Current Vehicle");
         // The second argument is the description shown while this entry is highlighted.
-        carssubmenu.AddItem(repairveh);
+        vehicleoptions.AddItem(repairveh);
         // OnItemSelect holds this entry's branch, and the class submenus below subscribe the
         // handlers that hold their entries' branches. A handler receives the menu that raised the
         // event and the selected item, so it has to tell the entries apart from those two values.
-        carssubmenu.OnItemSelect += OnItemSelect;
+        vehicleoptions.OnItemSelect += OnItemSelect;
 
         // The tick starts from whatever vehgod holds when this line runs. Changing vehgod later
         // does not move the tick on its own. The third argument is the description shown under the
         // menu.
         vehiclegodmode = new NativeUI.UIMenuCheckboxItem("Vehicle God Mode", vehgod, "~r~Warning: This is buggy, but it's the best I can come up with for now");
-        carssubmenu.AddItem(vehiclegodmode);
+        vehicleoptions.AddItem(vehiclegodmode);
         // Only this submenu is subscribed to checkbox changes, because the class submenus below
         // hold plain items only.
-        carssubmenu.OnCheckboxChange += onCheckboxChange;
+        vehicleoptions.OnCheckboxChange += onCheckboxChange;
 
         // Boat Menu Items
         dinghy = new NativeUI.UIMenuItem("Spawn ~b~Dinghy");

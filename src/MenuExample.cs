@@ -40,7 +40,7 @@ private MenuPool _menuPool;
 
 /// <summary>
 /// The menu is built once, when the script loads. Its one entry, the Vehicles Menu, is added by
-/// Menu2, and F5 opens and closes the menu.
+/// AddVehiclesMenu, and F5 opens and closes the menu.
 /// </summary>
 public MenuExample()
 {
@@ -53,7 +53,7 @@ menu.OnItemSelect += this.onItemSelect;
 menu.OnCheckboxChange += this.onCheckboxChange;
 _menuPool = new MenuPool();
 _menuPool.Add(menu);
-Menu2(menu);
+AddVehiclesMenu(menu);
 Tick += (o, e) => _menuPool.ProcessMenus();
 KeyDown += (o, e) => {
 if (e.KeyCode == Keys.F5) menu.Visible = !menu.Visible;
