@@ -61,7 +61,7 @@ public partial class MenuExample : Script
         vehicleoptions.AddItem(vehiclegodmode);
         // Only this submenu is subscribed to checkbox changes, because the class submenus below
         // hold plain items only.
-        vehicleoptions.OnCheckboxChange += onCheckboxChange;
+        vehicleoptions.OnCheckboxChange += OnCheckboxChange;
 
         // Boat Menu Items
         dinghy = new NativeUI.UIMenuItem("Spawn ~b~Dinghy");
@@ -70,7 +70,7 @@ public partial class MenuExample : Script
         // entries once, as every subscription runs on every pick. The submenu passed to AddItem
         // decides which class list shows the entry. Entries appear in the order they are added.
         boatsubmenu.AddItem(dinghy);
-        boatsubmenu.OnItemSelect += onItemSelect;
+        boatsubmenu.OnItemSelect += OnBoatsToHelicoptersSelect;
 
         jetmax = new NativeUI.UIMenuItem("Spawn ~b~Jetmax");
         boatsubmenu.AddItem(jetmax);
@@ -105,7 +105,7 @@ public partial class MenuExample : Script
         // Commercial Menu Items
         benson = new NativeUI.UIMenuItem("Spawn ~b~Benson");
         commercial.AddItem(benson);
-        commercial.OnItemSelect += onItemSelect;
+        commercial.OnItemSelect += OnBoatsToHelicoptersSelect;
 
         biff = new NativeUI.UIMenuItem("Spawn ~b~Biff");
         commercial.AddItem(biff);
@@ -132,7 +132,7 @@ public partial class MenuExample : Script
         // Compacts Menu Items
         blista = new NativeUI.UIMenuItem("Spawn ~b~Blista");
         compacts.AddItem(blista);
-        compacts.OnItemSelect += onItemSelect;
+        compacts.OnItemSelect += OnBoatsToHelicoptersSelect;
 
         dilettante = new NativeUI.UIMenuItem("Spawn ~b~Dilettante");
         compacts.AddItem(dilettante);
@@ -152,7 +152,7 @@ public partial class MenuExample : Script
         // Coupes Menu Items
         cognoscenticabrio = new NativeUI.UIMenuItem("Spawn ~b~Cognoscenti Cabrio");
         coupes.AddItem(cognoscenticabrio);
-        coupes.OnItemSelect += onItemSelect;
+        coupes.OnItemSelect += OnBoatsToHelicoptersSelect;
 
         exemplar = new NativeUI.UIMenuItem("Spawn ~b~Exemplar");
         coupes.AddItem(exemplar);
@@ -193,7 +193,7 @@ public partial class MenuExample : Script
         // Cycles Menu Items
         bmx = new NativeUI.UIMenuItem("Spawn ~b~BMX");
         cycles.AddItem(bmx);
-        cycles.OnItemSelect += onItemSelect;
+        cycles.OnItemSelect += OnBoatsToHelicoptersSelect;
 
         cruiser = new NativeUI.UIMenuItem("Spawn ~b~Cruiser");
         cycles.AddItem(cruiser);
@@ -217,7 +217,7 @@ public partial class MenuExample : Script
 
         ambulance = new NativeUI.UIMenuItem("Spawn ~b~Ambulance");
         emergency.AddItem(ambulance);
-        emergency.OnItemSelect += onItemSelect;
+        emergency.OnItemSelect += OnBoatsToHelicoptersSelect;
 
         fbibuffalo = new NativeUI.UIMenuItem("Spawn ~b~FIB Buffalo");
         emergency.AddItem(fbibuffalo);
@@ -268,7 +268,7 @@ public partial class MenuExample : Script
 
         annihilator = new NativeUI.UIMenuItem("Spawn ~b~Annihilator");
         heli.AddItem(annihilator);
-        heli.OnItemSelect += onItemSelect;
+        heli.OnItemSelect += OnBoatsToHelicoptersSelect;
 
         buzzard = new NativeUI.UIMenuItem("Spawn ~b~Buzzard");
         heli.AddItem(buzzard);

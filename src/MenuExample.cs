@@ -7,7 +7,7 @@ public partial class MenuExample : Script
 {
 private UIMenuCheckboxItem vehiclegodmode;
 /// <summary>
-/// Each field is matched by reference in onItemSelect. Its branch can fire only once the field has
+/// Each field is matched by reference in its handler. Its branch can fire only once the field has
 /// been assigned and the same object has been added to the menu.
 /// </summary>
 private UIMenuItem dinghy, jetmax, marquis, predator, seashark, speeder, squalo, submersible, suntrap, toro, tropic;
@@ -48,9 +48,9 @@ menu = new UIMenu(menu_name, "MODERN golf menu");
 menu.OnMenuOpen += this.LoadAssets;
 menu.OnMenuClose += this.UnloadAssets;
 // OnItemSelect fires for every item. The Vehicles Menu entry opens its submenu and matches no
-// branch in onItemSelect.
-menu.OnItemSelect += this.onItemSelect;
-menu.OnCheckboxChange += this.onCheckboxChange;
+// branch in OnBoatsToHelicoptersSelect.
+menu.OnItemSelect += this.OnBoatsToHelicoptersSelect;
+menu.OnCheckboxChange += this.OnCheckboxChange;
 _menuPool = new MenuPool();
 _menuPool.Add(menu);
 AddVehiclesMenu(menu);
@@ -80,7 +80,7 @@ private void UnloadAssets(UIMenu menu)
 /// item is compared with vehiclegodmode by reference, so only this checkbox is handled here.
 /// checked_ is the new state after the toggle.
 /// </summary>
-public void onCheckboxChange(UIMenu sender, UIMenuCheckboxItem item, bool checked_)
+public void OnCheckboxChange(UIMenu sender, UIMenuCheckboxItem item, bool checked_)
 {
 if(item == vehiclegodmode){
 if(checked_)
@@ -118,7 +118,7 @@ Game.Player.Character.CurrentVehicle.Repair();
 /// so a branch can only run if that field holds the same object that was added to the menu. The
 /// branches are separate ifs, so every match runs, not just the first.
 /// </summary>
-public void onItemSelect(UIMenu sender, UIMenuItem item, int index)
+public void OnBoatsToHelicoptersSelect(UIMenu sender, UIMenuItem item, int index)
 {if(item == dinghy){
 	// Around(5f) picks a point about 5 units from the player. GetNextPositionOnStreet then moves
 	// it to a street position, so the spawn point follows the road layout, not the player's exact
