@@ -789,10 +789,7 @@ public partial class MenuExample : Script
     void OnVerliererSelected(UIMenu sender, UIMenuItem item, int index)
     {
 
-        // Only this guard names its field with a leading capital, Verlierer. The reference
-        // comparison is case-sensitive by identifier, so the field must be referred to exactly as
-        // declared.
-        if (item == Verlierer)
+        if (item == verlierer)
         {
             // The Verlierer entry spawns VERLIERER2.
             GTA.Vehicle vehicle = GTA.World.CreateVehicle

@@ -443,9 +443,9 @@ public partial class MenuExample : Script
 
         // This entry and stretch above test different fields and spawn different models ("LIMO2"
         // and "STRETCH"). Each needs its own item instance, or both branches would fire together.
-        if (item == stretche)
+        if (item == turretedlimo)
         {
-            Vehicle stretcheSpawn = World.CreateVehicle("LIMO2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            Vehicle turretedlimoSpawn = World.CreateVehicle("LIMO2", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             UI.Notify("Spawned ~b~Turreted Limo");
         }
 

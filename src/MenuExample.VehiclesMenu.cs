@@ -237,8 +237,8 @@ public partial class MenuExample : Script
         policebike = new NativeUI.UIMenuItem("Spawn ~b~Police Bike");
         emergency.AddItem(policebike);
 
-        policee = new NativeUI.UIMenuItem("Spawn ~b~Police Cruiser");
-        emergency.AddItem(policee);
+        policecruiser = new NativeUI.UIMenuItem("Spawn ~b~Police Cruiser");
+        emergency.AddItem(policecruiser);
 
         policeinterceptor = new NativeUI.UIMenuItem("Spawn ~b~Police Interceptor");
         emergency.AddItem(policeinterceptor);
@@ -738,8 +738,8 @@ public partial class MenuExample : Script
         tailgater = new NativeUI.UIMenuItem("Spawn ~b~Tailgater");
         sedans.AddItem(tailgater);
 
-        stretche = new NativeUI.UIMenuItem("Spawn ~b~Turreted Limo");
-        sedans.AddItem(stretche);
+        turretedlimo = new NativeUI.UIMenuItem("Spawn ~b~Turreted Limo");
+        sedans.AddItem(turretedlimo);
 
         warrener = new NativeUI.UIMenuItem("Spawn ~b~Warrener");
         sedans.AddItem(warrener);
@@ -925,8 +925,8 @@ public partial class MenuExample : Script
         sports.AddItem(troposrallye);
         sports.OnItemSelect += OnTroposRallyeSelected;
 
-        Verlierer = new NativeUI.UIMenuItem("Spawn ~b~Verlierer");
-        sports.AddItem(Verlierer);
+        verlierer = new NativeUI.UIMenuItem("Spawn ~b~Verlierer");
+        sports.AddItem(verlierer);
         sports.OnItemSelect += OnVerliererSelected;
 
         // Sports Classic Menu Items

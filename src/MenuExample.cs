@@ -15,7 +15,7 @@ private UIMenuItem benson, biff, hauler, mule, packer, phantom, pounder, stockad
 private UIMenuItem blista, dilettante, issi, panto, prairie, rhapsody;
 private UIMenuItem cognoscenticabrio, exemplar, fsixtwenty, felon, felontwo, jackal, oracle, oracletwo, sentinel, sentineltwo, windsor, zion, ziontwo;
 private UIMenuItem bmx, cruiser, whippet, endurex, tricycle3, fixter, scorcher;
-private UIMenuItem ambulance, fbibuffalo, fbigranger, firetruck, lifeguardgranger, parkranger, policebike, policee, policeinterceptor, policebuffalo, policebus, policeriot, policetransporter, sheriffcruiser, sheriffsuv, unmarkedcruiser;
+private UIMenuItem ambulance, fbibuffalo, fbigranger, firetruck, lifeguardgranger, parkranger, policebike, policecruiser, policeinterceptor, policebuffalo, policebus, policeriot, policetransporter, sheriffcruiser, sheriffsuv, unmarkedcruiser;
 private UIMenuItem annihilator, buzzard, buzzardtwo, cargobob, cargobob2, frogger, maverick, polmav, savage;
 private UIMenuItem skylift, supervolito, swift, valkyrie, volatus;
 private UIMenuItem dockhandler, dozer, dump, flatbed, guardian, mixer, mixertwo, rubble, tipper, tippertwo;
@@ -24,9 +24,9 @@ private UIMenuItem akuma, bagger, bati, batitwo, bffourhundred, carbonrs, daemon
 private UIMenuItem blade, buccaneer, burgershotstallion, chino, coquetteblackfin, dominator, dukeodeath, dukes, faction, gauntlet, hotknife, lurcher, moonbeam, nightshade, phoenix, picador, pisswasserdominator, ratloader, rattruck, redwoodgauntlet, ruiner, sabreturbo, slamvan, stallion, tampa, vigero, virgo, voodoo;
 private UIMenuItem bifta, blazer, hotrodblazer, blazerlifeguard, bodhi, brawler, desertraid, dubstasixxsix, dunebuggy, duneloader, injection, insurgent, insurgenttwo, kalahari, liberator, marshall, mesasnow, mesathree, rancherxl, rebeltwo, rebel, sandkingxl, sandkingswb, spacedocker, technical, trophytruck;
 private UIMenuItem atomicblimp, besra, cubaneighthundred, dodo, duster, hydra, jet, luxor, mallard, mammatus, miljet, nimbus, plazer, shamal, titan, velum, vestra, xeroblimp;
-private UIMenuItem asea, asterope, cognoscenti, cogfiftyfive, emperor, emperortwo, emperorthree, fugitive, glendale, ingot, intruder, premier, primo, regina, romerohearse, schafter, schaftervtwelve, schafterlwb, stanier, stratum, stretch, superdiamond, surge, tailgater, stretche, warrener, washington;
+private UIMenuItem asea, asterope, cognoscenti, cogfiftyfive, emperor, emperortwo, emperorthree, fugitive, glendale, ingot, intruder, premier, primo, regina, romerohearse, schafter, schaftervtwelve, schafterlwb, stanier, stratum, stretch, superdiamond, surge, tailgater, turretedlimo, warrener, washington;
 private UIMenuItem airportbus, brickade, bus, dashound, rentalshuttlebus, taxi, tourbus, trashmaster;
-private UIMenuItem ninef, ninefcabrio, alpha, banshee, bestia, blistacompact, buffalo, buffalos, carbonizzare, comet, coquette, elegy, feltzer, furoregt, fusilade, futo, gogomonkeyblista, jester, racejester, khamelion, kuruma, kurumatwo, massacro, massacrotwo, omnis, penumbra, rapidgt, rapidgttwo, schwartzer, sevenseventy, sprunkbuffalos, sultan, surano, troposrallye, Verlierer;
+private UIMenuItem ninef, ninefcabrio, alpha, banshee, bestia, blistacompact, buffalo, buffalos, carbonizzare, comet, coquette, elegy, feltzer, furoregt, fusilade, futo, gogomonkeyblista, jester, racejester, khamelion, kuruma, kurumatwo, massacro, massacrotwo, omnis, penumbra, rapidgt, rapidgttwo, schwartzer, sevenseventy, sprunkbuffalos, sultan, surano, troposrallye, verlierer;
 private UIMenuItem casco, coquetteclassic, frankenstange, jbsevenhundred, mamba, manana, monroe, peyote, pigalle, roosevelt, rooseveltvalor, stinger, stingergt, stirlinggt, tornado, tornadobeater, tornadoconvertible, ztype;
 private UIMenuItem eighteleven, adder, bansheeninehundredr, bullet, cheetah, entityxf, etrone, fmj, infernus, osiris, resevenb, reaper, sultanrs, ttwenty, turismor, tyrus, vacca, voltic, xeightyproto, zentorno;
 private UIMenuItem baller, ballertwo, beejayxl, cavalcade, cavalcadetwo, dubsta, dubstatwo, fqtwo, granger, gresley, habanero, huntleys, landstalker, mesa, patriot, radius, rocoto, seminole, serrano, xls;
@@ -338,7 +338,7 @@ if(item == policebike){
 	Vehicle o=World.CreateVehicle("POLICEB",World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
 	GTA.UI.Notify("Spawned ~b~Police Bike");
 }
-if(item == policee){
+if(item == policecruiser){
 	Vehicle o=World.CreateVehicle("POLICE",World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
 	GTA.UI.Notify("Spawned ~b~Police Cruiser");
 }
