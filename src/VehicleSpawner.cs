@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using GTA;
 using NativeUI;
 
-public partial class VehicleSpawner : Script
+public class VehicleSpawner : Script
 {
     private readonly MenuPool _menuPool = new MenuPool();
 
@@ -162,7 +162,7 @@ public partial class VehicleSpawner : Script
         var elegypunmarked = new UIMenuItem("Annis Elegy RH8 (Unmarked Variant)");
         var kuruma = new UIMenuItem("Karin Kuruma");
         var ninef = new UIMenuItem("Obey 9F");
-        var ninfetwo = new UIMenuItem("Obey 9F Cabrio");
+        var nineftwo = new UIMenuItem("Obey 9F Cabrio");
         var penumbra = new UIMenuItem("Maibatsu Penumbra");
         var ruiner = new UIMenuItem("Imponte Ruiner ZZ-8");
         var sentinel = new UIMenuItem("Ocelot Sentinel XS");
@@ -261,8 +261,8 @@ public partial class VehicleSpawner : Script
         AddBack(pk, pm);
 
         // "Hints" item
-        var hints = new UIMenuItem("Read Me", "");
-        pm.AddItem(hints);
+        var readme = new UIMenuItem("Read Me", "");
+        pm.AddItem(readme);
 
         // Declaration order here is free. What counts is the AddItem order further down and the
         // BindMenuToItem pairing of each item with its submenu.
@@ -427,7 +427,7 @@ public partial class VehicleSpawner : Script
         mfs.AddItem(elegypunmarked);
         mfs.AddItem(kuruma);
         mfs.AddItem(ninef);
-        mfs.AddItem(ninfetwo);
+        mfs.AddItem(nineftwo);
         mfs.AddItem(penumbra);
         mfs.AddItem(ruiner);
         mfs.AddItem(sentinel);
@@ -986,11 +986,11 @@ public partial class VehicleSpawner : Script
     }
 
     /// <summary>
-    /// Registers a category submenu with the menu pool and makes Back in it return to pm.
+    /// Registers a category submenu with the menu pool and makes Back in it return to the parent menu.
     /// </summary>
-    private void AddBack(UIMenu submenu, UIMenu pm)
+    private void AddBack(UIMenu submenu, UIMenu parent)
     {
         _menuPool.Add(submenu);
-        submenu.ParentMenu = pm;
+        submenu.ParentMenu = parent;
     }
 }
