@@ -13,7 +13,7 @@ public class ExampleMenu : Script {
          if (item == surfer) {
             // Offsets the character's position by 5 units in a random direction, then snaps that
             // point to the nearest street so the vehicle lands on a road.
-            Vehicle vehicle = World.CreateVehicle("SURFER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            World.CreateVehicle("SURFER", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             // The ~b~ code turns the rest of the text blue.
             UI.Notify("Spawned ~b~Surfer");
          }
@@ -23,7 +23,7 @@ public class ExampleMenu : Script {
       UIMenuItem tacovan = new UIMenuItem("Taco Van");
       tacovan.Activated += (UIMenu sender, UIMenuItem item, int index) => {
          if (item == tacovan) {
-            Vehicle vehicle = World.CreateVehicle("TACO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            World.CreateVehicle("TACO", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             UI.Notify("Spawned ~b~Taco Van");
          }
       };
@@ -32,7 +32,7 @@ public class ExampleMenu : Script {
       UIMenuItem youga = new UIMenuItem("Youga");
       youga.Activated += (UIMenu sender, UIMenuItem item, int index) => {
          if (item == youga) {
-            Vehicle vehicle = World.CreateVehicle("YOUGA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            World.CreateVehicle("YOUGA", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             UI.Notify("Spawned ~b~Youga");
          }
       };
