@@ -649,9 +649,9 @@ public partial class MenuExample : Script
             UI.Notify("Spawned ~b~Airtug");
         }
 
-        if (item == caddytwo)
+        if (item == caddyprolaps)
         {
-            Vehicle caddytwoSpawn = World.CreateVehicle("CADDY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
+            Vehicle caddyprolapsSpawn = World.CreateVehicle("CADDY", World.GetNextPositionOnStreet(Game.Player.Character.Position.Around(5f)));
             UI.Notify("Spawned ~b~Caddy (Prolaps)");
         }
 

@@ -1152,8 +1152,8 @@ public partial class MenuExample : Script
         utility.AddItem(airtug);
         utility.OnItemSelect += OnItemSelect;
 
-        caddytwo = new NativeUI.UIMenuItem("Spawn ~b~Caddy (Prolaps)");
-        utility.AddItem(caddytwo);
+        caddyprolaps = new NativeUI.UIMenuItem("Spawn ~b~Caddy (Prolaps)");
+        utility.AddItem(caddyprolaps);
 
         caddyold = new NativeUI.UIMenuItem("Spawn ~b~Caddy (Old)");
         utility.AddItem(caddyold);

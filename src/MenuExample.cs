@@ -30,7 +30,7 @@ private UIMenuItem ninef, ninefcabrio, alpha, banshee, bestia, blistacompact, bu
 private UIMenuItem casco, coquetteclassic, frankenstange, jbsevenhundred, mamba, manana, monroe, peyote, pigalle, roosevelt, rooseveltvalor, stinger, stingergt, stirlinggt, tornado, tornadobeater, tornadoconvertible, ztype;
 private UIMenuItem eighteleven, adder, bansheeninehundredr, bullet, cheetah, entityxf, etrone, fmj, infernus, osiris, resevenb, reaper, sultanrs, ttwenty, turismor, tyrus, vacca, voltic, xeightyproto, zentorno;
 private UIMenuItem baller, ballertwo, beejayxl, cavalcade, cavalcadetwo, dubsta, dubstatwo, fqtwo, granger, gresley, habanero, huntleys, landstalker, mesa, patriot, radius, rocoto, seminole, serrano, xls;
-private UIMenuItem airtug, caddytwo, caddyold, docktug, fieldmasterrusty, fieldmasterfarm, fieldmastersnowy, forklift, lawnmower, ripley, sadler, scraptruck, towtrucklarge, towtrucksmall, utilitytruckbox, utilitytruckcrane, utilitytrucksmall;
+private UIMenuItem airtug, caddyprolaps, caddyold, docktug, fieldmasterrusty, fieldmasterfarm, fieldmastersnowy, forklift, lawnmower, ripley, sadler, scraptruck, towtrucklarge, towtrucksmall, utilitytruckbox, utilitytruckcrane, utilitytrucksmall;
 private UIMenuItem bison, bisoncowboy, bisonlandscape, bobcatxl, boxvillewaterpower, boxvillepostal, boxvillehumane, burrito, burritotwo, burritothree, burritofour, burritofive, camper, gangburrito, gangburritocivilian, journey, minivan, paradise, pony, ponyweed, rumpo, rumpotwo, rumpothree, speedo, surfer, tacovan, youga;
 private UIMenuItem repairveh;
 private bool vehgod;
